@@ -7,7 +7,6 @@ using Ice.UI.FormFunctions;
 using Erp.UI.Shared;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
-using Erp.Adapters.ProdGrup;
 using Erp.UI.Controls.Combos;
 using Erp.BO;
 

@@ -6,10 +6,7 @@ using System.Windows.Forms;
 using System.Data;
 
 using Ice.Lib.Framework;
-using Epicor.ServiceModel.Channels;
-using Infragistics.Shared;
 using Infragistics.Win;
-using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinDock;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;

@@ -10,7 +10,6 @@ using Ice;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Ice.Lib.ExtendedProps;
-using Ice.Lib.Customization;
 using Erp.UI.Controls;
 using Erp;
 using Erp.BO;

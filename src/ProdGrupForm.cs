@@ -7,12 +7,9 @@ namespace Erp.UI.App.ProdGrupEntry
    using System.Windows.Forms;
    using Ice.Lib.Framework;
    using Ice.Lib.Searches;
-   using Ice.Contracts;
    using Ice.Lib;
    using Ice.Lib.ExtendedProps;
    using Ice.UI.FormFunctions;
-   using Ice.BO;
-   using Ice.Adapters;
    using Ice;
    using Erp.Proxy.BO;
    using Erp.Adapters;
