@@ -3,9 +3,9 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Erp.UI.App.ProdGrupEntry;
-using Ice.Lib.Framework;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -18,29 +18,41 @@ namespace ProdGrupEntry.Tests
     /// </summary>
     public sealed class Screen : IDisposable
     {
-        public readonly string StoreFile = Path.Combine(Path.GetTempPath(), "prodgrup-" + Guid.NewGuid().ToString("N") + ".store.xml");
+        public readonly string StoreFile;
         public readonly Ice.Lib.App.Launch Launch = new Ice.Lib.App.Launch();
-        public Form Form;
+        public readonly Form Form;
 
-        public Screen()
+        public Screen(string storeFile = null)
         {
+            StoreFile = storeFile ?? Path.Combine(Path.GetTempPath(), "prodgrup-" + Guid.NewGuid().ToString("N") + ".store.xml");
             Launch.Session = new Ice.Core.Session("tester", "C001", StoreFile);
             Form = Launch.Start();
             Pump();
         }
 
         public ProdGrupTransaction Trans { get { return (ProdGrupTransaction)Launch.lTrans; } }
+        public DataTable Groups { get { return Trans.thisPROD.ProdGrupData.ProdGrup; } }
+        public DetailPanel Detail { get { return Find<DetailPanel>("detailPanel1"); } }
 
         public void Dispose()
         {
             Form.Dispose();
             Launch.lTrans.Dispose();
-            File.Delete(StoreFile);
+            Pump();
+        }
+
+        /// <summary>The store file as the server keeps it.</summary>
+        public DataSet Store()
+        {
+            DataSet store = new DataSet();
+            if (File.Exists(StoreFile))
+                store.ReadXml(StoreFile);
+            return store;
         }
 
         public static void Pump()
         {
-            for (int i = 0; i < 5; i++)
+            for (int i = 0; i < 10; i++)
                 Application.DoEvents();
         }
 
@@ -61,6 +73,99 @@ namespace ProdGrupEntry.Tests
             foreach (string name in names)
                 c = All(c).First(x => x.Name == name);
             return (T)c;
+        }
+
+        /// <summary>The menu or tool bar items with that tool key.</summary>
+        public IEnumerable<ToolStripItem> Tools(string key)
+        {
+            return All(Form).OfType<ToolStrip>().SelectMany(s => Items(s.Items)).Where(i => i.Name == key);
+        }
+
+        private static IEnumerable<ToolStripItem> Items(ToolStripItemCollection items)
+        {
+            foreach (ToolStripItem item in items)
+            {
+                yield return item;
+                ToolStripDropDownItem dropDown = item as ToolStripDropDownItem;
+                if (dropDown != null)
+                    foreach (ToolStripItem child in Items(dropDown.DropDownItems))
+                        yield return child;
+            }
+        }
+
+        public void Click(string toolKey)
+        {
+            Tools(toolKey).First().PerformClick();
+            Pump();
+        }
+
+        /// <summary>Types into a field and leaves it, as a user does.</summary>
+        public void Type(Control field, string text)
+        {
+            field.Focus();
+            field.Text = text;
+            Leave();
+        }
+
+        /// <summary>Moves the focus to the group button, which validates the field left.</summary>
+        public void Leave()
+        {
+            Detail.btnProdGrup.Focus();
+            Pump();
+        }
+
+        /// <summary>Picks the entry shown with that text in a lookup combo.</summary>
+        public void Choose(ComboBox combo, string shown)
+        {
+            combo.Focus();
+            Invoke(combo, "OnDropDown", EventArgs.Empty);
+            combo.SelectedItem = combo.Items.Cast<object>().First(i => i.ToString() == shown);
+            Pump();
+        }
+
+        public static void Key(Control control, Keys key)
+        {
+            control.Focus();
+            Invoke(control, "OnKeyDown", new KeyEventArgs(key));
+            Pump();
+        }
+
+        private static void Invoke(Control control, string method, EventArgs args)
+        {
+            control.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { args.GetType() }, null)
+                .Invoke(control, new object[] { args });
+        }
+
+        /// <summary>
+        /// Runs the action and clicks the named button of the dialog it shows; returns the dialog's
+        /// message (or title), or null when no dialog with that button came up.
+        /// </summary>
+        public static string Answer(string button, Action action, Action<Form> fill = null)
+        {
+            string seen = null;
+            Timer timer = new Timer { Interval = 20 };
+            timer.Tick += delegate
+            {
+                foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    Button target = All(dialog).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == button);
+                    if (target == null)
+                        continue;
+                    timer.Stop();
+                    FieldInfo text = dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    seen = text != null ? (string)text.GetValue(dialog) : dialog.Text;
+                    if (fill != null)
+                        fill(dialog);
+                    target.PerformClick();
+                    return;
+                }
+            };
+            timer.Start();
+            action();
+            Pump();
+            timer.Stop();
+            timer.Dispose();
+            return seen;
         }
     }
 }

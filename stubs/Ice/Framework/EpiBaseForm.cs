@@ -187,11 +187,30 @@ namespace Ice.Lib.Framework
             return true;
         }
 
+        /// <summary>The edit tools act on the focused text field, since their shortcuts reach the tools.</summary>
+        private void Clipboard(string key)
+        {
+            TextBoxBase field = AllControls(this).FirstOrDefault(c => c.Focused) as TextBoxBase;
+            if (field == null)
+                return;
+            if (key == "CutTool")
+                field.Cut();
+            else if (key == "CopyTool")
+                field.Copy();
+            else
+                field.Paste();
+        }
+
         private void ToolClicked(object sender, ToolClickEventArgs e)
         {
+            string key = e.Tool.Key;
+            if (key == "CutTool" || key == "CopyTool" || key == "PasteTool")
+            {
+                Clipboard(key);
+                return;
+            }
             if (!CommitFocusedEdit())
                 return;
-            string key = e.Tool.Key;
             switch (key)
             {
                 case "NewTool":
@@ -222,6 +241,7 @@ namespace Ice.Lib.Framework
                 case "ExitTool":
                     Close();
                     break;
+
                 default:
                     if (transaction.Views.Any(v => v.AddsNew && v.NewKey == key))
                     {
