@@ -114,6 +114,31 @@ namespace ProdGrupEntry.Tests
             Pump();
         }
 
+        /// <summary>Selects the sheet (tab) with that caption inside the named dock.</summary>
+        public void Sheet(string dock, string caption)
+        {
+            TabPage page = All(Find<Control>(dock)).OfType<TabPage>().First(t => t.Text == caption);
+            ((TabControl)page.Parent).SelectedTab = page;
+            Pump();
+        }
+
+        /// <summary>Searches with the Search tool and picks the groups with those codes.</summary>
+        public void Search(params string[] codes)
+        {
+            Answer("OK", () => Click("PrimarySearchTool"), dialog =>
+            {
+                DataGridView results = Find<DataGridView>(dialog, "grdResults");
+                results.ClearSelection();
+                foreach (DataGridViewRow row in results.Rows)
+                    row.Selected = codes.Contains(Convert.ToString(row.Cells[0].Value));
+            });
+        }
+
+        public static T Find<T>(Control root, string name) where T : Control
+        {
+            return (T)All(root).First(x => x.Name == name);
+        }
+
         /// <summary>Picks the entry shown with that text in a lookup combo.</summary>
         public void Choose(ComboBox combo, string shown)
         {
