@@ -129,6 +129,7 @@ namespace ProdGrupEntry.Tests
                 Assert.Equal(0, s.Trans.ProdGrupView.Row);
                 Assert.Equal("Bolts changed", s.Groups.Rows[0]["Description"]);
 
+                list.Focus();
                 Assert.NotNull(Screen.Answer("No", () => list.CurrentCell = list.Rows[1].Cells[0]));
                 Assert.Equal(1, s.Trans.ProdGrupView.Row);
                 Assert.Equal("Bolts and Fasteners", s.Groups.Rows[0]["Description"]);

@@ -50,6 +50,18 @@ namespace ProdGrupEntry.Tests
             return store;
         }
 
+        /// <summary>Changes the store as another user or program would, outside the screen.</summary>
+        public void ChangeStore(Action<DataSet> change)
+        {
+            DataSet store = new DataSet();
+            if (File.Exists(StoreFile))
+                store.ReadXml(StoreFile);
+            else
+                store.ReadXml(typeof(Ice.Core.Session).Assembly.GetManifestResourceStream("Erp.Proxy.BO.seed.xml"));
+            change(store);
+            store.WriteXml(StoreFile, XmlWriteMode.WriteSchema);
+        }
+
         public static void Pump()
         {
             for (int i = 0; i < 10; i++)
