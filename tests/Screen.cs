@@ -119,10 +119,10 @@ namespace ProdGrupEntry.Tests
             Leave();
         }
 
-        /// <summary>Moves the focus to the group button, which validates the field left.</summary>
+        /// <summary>Moves the focus to the tree, which validates the field left.</summary>
         public void Leave()
         {
-            Detail.btnProdGrup.Focus();
+            Find<TreeView>("epiTreeViewPanel1", "").Focus();
             Pump();
         }
 
