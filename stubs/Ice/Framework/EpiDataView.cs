@@ -36,7 +36,6 @@ namespace Ice.Lib.Framework
         internal bool AddsNew { get; private set; }
         internal string NewKey { get; private set; }
         internal EpiTransaction Transaction { get; set; }
-        internal EpiDataView ParentView { get { return parentView; } }
         internal string ParentColumn { get { return parentColumn; } }
         internal string ChildColumn { get { return childColumn; } }
 
@@ -119,7 +118,8 @@ namespace Ice.Lib.Framework
                 return true;
             try
             {
-                RaiseRowChanging(row);
+                if (EpiRowChanging != null)
+                    EpiRowChanging(new EpiRowChangingArgs());
             }
             catch (UIException)
             {
@@ -129,12 +129,6 @@ namespace Ice.Lib.Framework
             Row = row;
             Refresh();
             return true;
-        }
-
-        internal void RaiseRowChanging(int proposedRow)
-        {
-            if (EpiRowChanging != null)
-                EpiRowChanging(new EpiRowChangingArgs(this, Row, proposedRow));
         }
 
         /// <summary>

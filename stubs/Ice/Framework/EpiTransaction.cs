@@ -17,35 +17,23 @@ namespace Ice.Lib.Framework
     {
         public EpiNotifyArgs(object sender, int row, NotifyType notifyType)
         {
-            Sender = sender;
             Row = row;
             NotifyType = notifyType;
         }
 
+        /// <summary>A notice for the row at the given column: the row's data is shown again.</summary>
         public EpiNotifyArgs(object sender, int row, int column)
             : this(sender, row, NotifyType.Initialize)
         {
-            Column = column;
         }
 
-        public object Sender { get; private set; }
         public int Row { get; private set; }
-        public int Column { get; private set; }
         public NotifyType NotifyType { get; private set; }
     }
 
+    /// <summary>The arguments of a view's row change; the screen's handlers only name the type.</summary>
     public class EpiRowChangingArgs
     {
-        internal EpiRowChangingArgs(EpiDataView view, int currentRow, int proposedRow)
-        {
-            View = view;
-            CurrentRow = currentRow;
-            ProposedRow = proposedRow;
-        }
-
-        public EpiDataView View { get; private set; }
-        public int CurrentRow { get; private set; }
-        public int ProposedRow { get; private set; }
     }
 
     public delegate void EpiRowChanging(EpiRowChangingArgs args);
@@ -55,16 +43,9 @@ namespace Ice.Lib.Framework
     {
     }
 
+    /// <summary>The arguments of a change of the current view; the screen's handler only names the type.</summary>
     public class EpiViewChangingArgs
     {
-        internal EpiViewChangingArgs(EpiDataView oldView, EpiDataView newView)
-        {
-            OldView = oldView;
-            NewView = newView;
-        }
-
-        public EpiDataView OldView { get; private set; }
-        public EpiDataView NewView { get; private set; }
     }
 
     public delegate void EpiViewChanging(EpiViewChangingArgs args);
@@ -144,7 +125,7 @@ namespace Ice.Lib.Framework
         internal TransactionEvent CurrentEvent { get; private set; }
         internal IList<EpiDataView> Views { get { return views; } }
 
-        /// <summary>When true, moving to another view raises the old view's row change instead.</summary>
+        /// <summary>Whether a view change counts as a row change; the screen keeps it false.</summary>
         protected bool ViewChangeAsRowChange { get; set; }
 
         public event EpiViewChanging EpiViewChanging;
@@ -202,10 +183,8 @@ namespace Ice.Lib.Framework
                 return true;
             try
             {
-                if (ViewChangeAsRowChange && LastView != null)
-                    LastView.RaiseRowChanging(LastView.Row);
-                else if (EpiViewChanging != null)
-                    EpiViewChanging(new EpiViewChangingArgs(LastView, view));
+                if (EpiViewChanging != null)
+                    EpiViewChanging(new EpiViewChangingArgs());
             }
             catch (UIException)
             {

@@ -120,9 +120,10 @@ namespace Ice.Lib.Framework
         private void AddNodes(TreeNodeCollection nodes, int level, IEnumerable<DataRow> rows, NodeRow parent)
         {
             EpiTreeBinding binding = EpiTreeBindings[level];
+            TreeNode folder = null;
             if (binding.FolderCaption != null && rows.Any())
             {
-                TreeNode folder = nodes.Add(binding.FolderCaption);
+                folder = nodes.Add(binding.FolderCaption);
                 folder.Tag = parent;
                 nodes = folder.Nodes;
             }
@@ -137,6 +138,8 @@ namespace Ice.Lib.Framework
                     AddNodes(node.Nodes, level + 1, ChildRows(levels[level + 1], row), nodeRow);
                 node.Expand();
             }
+            if (folder != null)
+                folder.Expand();
         }
 
         /// <summary>The key column of the first level, from the tree's own binding.</summary>
