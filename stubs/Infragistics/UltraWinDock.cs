@@ -128,18 +128,30 @@ namespace Infragistics.Win.UltraWinDock
 
         public DockableControlPane PaneFromControl(Control control)
         {
+            foreach (DockableControlPane pane in ControlPanes())
+            {
+                if (pane.Control == control)
+                {
+                    return pane;
+                }
+            }
+            return null;
+        }
+
+        /// <summary>The control panes of every dock area, in order.</summary>
+        private IEnumerable<DockableControlPane> ControlPanes()
+        {
             foreach (DockAreaPane area in DockAreas)
             {
                 foreach (DockablePaneBase pane in area.Panes)
                 {
                     DockableControlPane controlPane = pane as DockableControlPane;
-                    if (controlPane != null && controlPane.Control == control)
+                    if (controlPane != null)
                     {
-                        return controlPane;
+                        yield return controlPane;
                     }
                 }
             }
-            return null;
         }
 
         public void BeginInit()
@@ -169,19 +181,11 @@ namespace Infragistics.Win.UltraWinDock
         {
             get
             {
-                foreach (DockAreaPane area in DockAreas)
+                foreach (DockableControlPane pane in ControlPanes())
                 {
-                    if (area.Tabs == null)
+                    if (pane.TabPage != null && pane.TabPage == ((TabControl)pane.TabPage.Parent).SelectedTab)
                     {
-                        continue;
-                    }
-                    foreach (DockablePaneBase pane in area.Panes)
-                    {
-                        DockableControlPane controlPane = pane as DockableControlPane;
-                        if (controlPane != null && controlPane.TabPage != null && controlPane.TabPage == area.Tabs.SelectedTab)
-                        {
-                            return controlPane;
-                        }
+                        return pane;
                     }
                 }
                 return null;
@@ -210,16 +214,12 @@ namespace Infragistics.Win.UltraWinDock
                 pendingKey = key;
                 return;
             }
-            foreach (DockAreaPane area in DockAreas)
+            foreach (DockableControlPane pane in ControlPanes())
             {
-                foreach (DockablePaneBase pane in area.Panes)
+                if (pane.TabPage != null && pane.Key == key)
                 {
-                    DockableControlPane controlPane = pane as DockableControlPane;
-                    if (controlPane != null && controlPane.TabPage != null && controlPane.Key == key)
-                    {
-                        controlPane.Activate();
-                        return;
-                    }
+                    pane.Activate();
+                    return;
                 }
             }
         }

@@ -31,10 +31,6 @@ namespace Infragistics.Win
     {
         private readonly object fontData = new object();
 
-        public Appearance()
-        {
-        }
-
         public string ForceApplyResources { get; set; }
 
         /// <summary>

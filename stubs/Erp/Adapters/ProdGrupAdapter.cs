@@ -2,6 +2,7 @@
 // object. It holds the screen's data set and list, and sends their changes to the stand-in server.
 using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using Erp.BO;
 using Erp.Proxy.BO;
@@ -65,16 +66,11 @@ namespace Erp.Adapters
         public void GetByID(string code)
         {
             ProdGrupDataSet found = Server.GetByID(code);
-            string filter = "ProdCode = " + ProdGrupStore.Quote((string)found.ProdGrup.Rows[0]["ProdCode"]);
-            foreach (DataTable table in new DataTable[] { ProdGrupData.ProdGrupPlt, ProdGrupData.EntityGLC })
+            foreach (DataRow row in ChildRows((string)found.ProdGrup.Rows[0]["ProdCode"]))
             {
-                DataTable fresh = found.Tables[table.TableName];
-                foreach (DataRow row in table.Select(filter))
+                if (row.RowState == DataRowState.Unchanged && found.Tables[row.Table.TableName].Rows.Find(KeyOf(row)) == null)
                 {
-                    if (row.RowState == DataRowState.Unchanged && fresh.Rows.Find(KeyOf(row)) == null)
-                    {
-                        table.Rows.Remove(row);
-                    }
+                    row.Table.Rows.Remove(row);
                 }
             }
             Merge(found);
@@ -88,17 +84,9 @@ namespace Erp.Adapters
             morePages = false;
         }
 
-        /// <summary>
-        /// Shows the search dialog and merges each picked group; other modes fill the list.
-        /// </summary>
+        /// <summary>Shows the search dialog and merges each picked group.</summary>
         public DialogResult InvokeSearch(SearchOptions opts)
         {
-            if (opts.SearchMode != SearchMode.ShowDialog)
-            {
-                bool morePages;
-                GetList(opts, out morePages);
-                return DialogResult.OK;
-            }
             using (SearchDialog dialog = new SearchDialog("Product Group Search", "ProdCode", "Description",
                 () => Server.GetList().Tables["ProdGrupList"]))
             {
@@ -132,8 +120,7 @@ namespace Erp.Adapters
             {
                 foreach (DataRow row in table.Rows)
                 {
-                    string rowMod = row.RowState == DataRowState.Deleted ? "" : row["RowMod"].ToString();
-                    if (rowMod == "A" || rowMod == "U")
+                    if (ProdGrupImpl.IsChanged(row))
                     {
                         changes.Tables[table.TableName].ImportRow(row);
                     }
@@ -150,13 +137,9 @@ namespace Erp.Adapters
             Server.Delete(row);
             if (row.Table == ProdGrupData.ProdGrup)
             {
-                string filter = "ProdCode = " + ProdGrupStore.Quote(row["ProdCode"].ToString());
-                foreach (DataTable table in new DataTable[] { ProdGrupData.ProdGrupPlt, ProdGrupData.EntityGLC })
+                foreach (DataRow child in ChildRows(row["ProdCode"].ToString()))
                 {
-                    foreach (DataRow child in table.Select(filter))
-                    {
-                        table.Rows.Remove(child);
-                    }
+                    child.Table.Rows.Remove(child);
                 }
             }
             row.Table.Rows.Remove(row);
@@ -180,15 +163,7 @@ namespace Erp.Adapters
         {
             try
             {
-                DataRow row = null;
-                foreach (DataRow candidate in ProdGrupData.ProdGrup.Rows)
-                {
-                    string rowMod = candidate.RowState == DataRowState.Deleted ? "" : candidate["RowMod"].ToString();
-                    if (row == null && (rowMod == "A" || rowMod == "U"))
-                    {
-                        row = candidate;
-                    }
-                }
+                DataRow row = ProdGrupData.ProdGrup.Rows.Cast<DataRow>().FirstOrDefault(ProdGrupImpl.IsChanged);
                 if (row == null)
                 {
                     throw new InvalidOperationException("No product group is being changed.");
@@ -224,6 +199,13 @@ namespace Erp.Adapters
                     ProdGrupData.Tables[table.TableName].LoadDataRow(row.ItemArray, LoadOption.OverwriteChanges);
                 }
             }
+        }
+
+        /// <summary>The plant and GL rows of the group here.</summary>
+        private DataRow[] ChildRows(string prodCode)
+        {
+            string filter = "ProdCode = " + ProdGrupStore.Quote(prodCode);
+            return ProdGrupData.ProdGrupPlt.Select(filter).Concat(ProdGrupData.EntityGLC.Select(filter)).ToArray();
         }
 
         private static object[] KeyOf(DataRow row)

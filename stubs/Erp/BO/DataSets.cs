@@ -10,7 +10,7 @@ namespace Erp.BO
         public ProdGrupDataSet()
         {
             DataSetName = "ProdGrupDataSet";
-            AddTable("ProdGrup", new string[] { "Company", "ProdCode" },
+            AddTable(this, "ProdGrup", new string[] { "Company", "ProdCode" },
                 "Company", "ProdCode:Group", "Description:Description", "PersonID:Planner",
                 "WarrantyCode:Warranty Code", "Plant:Plant", "TaxCatID:Tax Category",
                 "JobCompletionCode:Completion Code", "JobClosingCode:Closing Code",
@@ -24,14 +24,14 @@ namespace Erp.BO
                 "TerritoryDesc:Territory Description", "PriceGroupCode:Price Group",
                 "GlobalProdGrup:Global", "GlobalLock:Global Lock", "ProdFamilyID:Product Family",
                 "GroupPlant:Group Plant", "LRProdGrupEntityGLC:GL Controls", "RowMod");
-            AddTable("ProdGrupPlt", new string[] { "Company", "ProdCode", "OwnerPlant" },
+            AddTable(this, "ProdGrupPlt", new string[] { "Company", "ProdCode", "OwnerPlant" },
                 "Company", "ProdCode:Group", "OwnerPlant:Plant", "SupplyPlant:Supply Plant",
                 "Planner:Planner", "JobCompletionCode:Completion Code", "JobClosingCode:Closing Code",
                 "OwnerPlantName:Plant Name", "SupplyPlantName:Supply Plant Name",
                 "PlannerName:Planner Name", "JobCompletionCodeDescription:Completion Description",
                 "JobClosingCodeDescription:Closing Description",
                 "ProdCodeDescription:Group Description", "DBRowIdent:Row ID", "RowMod");
-            AddTable("EntityGLC", new string[] { "Company", "RelatedToFile", "Key1", "GLControlType" },
+            AddTable(this, "EntityGLC", new string[] { "Company", "RelatedToFile", "Key1", "GLControlType" },
                 "Company", "RelatedToFile:Related To", "Key1:Key 1", "Key2:Key 2", "Key3:Key 3",
                 "Key4:Key 4", "Key5:Key 5", "Key6:Key 6", "GLControlType:GL Control Type",
                 "GLControlCode:GL Control Code", "ProdCode:Group", "RowMod");
@@ -55,14 +55,16 @@ namespace Erp.BO
         /// <summary>
         /// Adds a table of columns given as "Name" or "Name:Caption", keyed on the key columns. The
         /// flag columns are bool with default false; the others are strings with default "".
+        /// The stand-in server's store builds its tables the same way.
         /// </summary>
-        private void AddTable(string name, string[] key, params string[] columns)
+        internal static void AddTable(DataSet data, string name, string[] key, params string[] columns)
         {
-            DataTable table = Tables.Add(name);
+            DataTable table = data.Tables.Add(name);
             foreach (string spec in columns)
             {
                 string[] parts = spec.Split(':');
-                bool flag = parts[0] == "DeferredRev" || parts[0] == "GlobalProdGrup" || parts[0] == "GlobalLock";
+                bool flag = parts[0] == "DeferredRev" || parts[0] == "GlobalProdGrup" || parts[0] == "GlobalLock"
+                    || parts[0] == "InActive";
                 DataColumn column = table.Columns.Add(parts[0], flag ? typeof(bool) : typeof(string));
                 column.DefaultValue = flag ? (object)false : "";
                 if (parts.Length > 1)

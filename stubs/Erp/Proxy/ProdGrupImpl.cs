@@ -119,7 +119,7 @@ namespace Erp.Proxy.BO
             {
                 foreach (DataRow row in table.Rows)
                 {
-                    if (row.RowState != DataRowState.Deleted && IsChanged(row))
+                    if (IsChanged(row))
                     {
                         Store(store, row);
                         stored.Add(row);
@@ -208,9 +208,10 @@ namespace Erp.Proxy.BO
             return list;
         }
 
-        private static bool IsChanged(DataRow row)
+        /// <summary>True for a row the client is adding ("A") or changing ("U").</summary>
+        internal static bool IsChanged(DataRow row)
         {
-            string rowMod = row["RowMod"].ToString();
+            string rowMod = row.RowState == DataRowState.Deleted ? "" : row["RowMod"].ToString();
             return rowMod == "A" || rowMod == "U";
         }
 

@@ -132,26 +132,12 @@ namespace Erp.Proxy.BO
             return data;
         }
 
-        /// <summary>
-        /// Adds a table keyed on its first keyCount columns. The flag columns are bool with
-        /// default false; the others are strings with default "".
-        /// </summary>
+        /// <summary>Adds a table keyed on its first keyCount columns, built as the client's tables are.</summary>
         private static void AddTable(DataSet data, string name, int keyCount, params string[] columns)
         {
-            DataTable table = data.Tables.Add(name);
-            foreach (string columnName in columns)
-            {
-                bool flag = columnName == "DeferredRev" || columnName == "GlobalProdGrup"
-                    || columnName == "GlobalLock" || columnName == "InActive";
-                DataColumn column = table.Columns.Add(columnName, flag ? typeof(bool) : typeof(string));
-                column.DefaultValue = flag ? (object)false : "";
-            }
-            DataColumn[] key = new DataColumn[keyCount];
-            for (int i = 0; i < keyCount; i++)
-            {
-                key[i] = table.Columns[i];
-            }
-            table.PrimaryKey = key;
+            string[] key = new string[keyCount];
+            Array.Copy(columns, key, keyCount);
+            Erp.BO.ProdGrupDataSet.AddTable(data, name, key, columns);
         }
     }
 }

@@ -80,16 +80,14 @@ namespace Erp.UI.Shared
 
     public class EntityGLCPanel : EpiBasePanel
     {
-        public EpiLabel lblGLControlType;
         public EpiTextBox txtGLControlType;
-        public EpiLabel lblGLControlCode;
         public EpiTextBox txtGLControlCode;
 
         public EntityGLCPanel()
         {
-            lblGLControlType = new EpiLabel();
+            EpiLabel lblGLControlType = new EpiLabel();
             txtGLControlType = new EpiTextBox();
-            lblGLControlCode = new EpiLabel();
+            EpiLabel lblGLControlCode = new EpiLabel();
             txtGLControlCode = new EpiTextBox();
             SuspendLayout();
 

@@ -29,10 +29,7 @@ namespace Ice.Lib.Searches
     {
         public SearchOptions(SearchMode searchMode)
         {
-            SearchMode = searchMode;
         }
-
-        public SearchMode SearchMode { get; private set; }
 
         public DataSetMode DataSetMode { get; set; }
 
@@ -64,7 +61,6 @@ namespace Ice.Lib.Searches
             txtStartingAt.Name = "txtStartingAt";
             txtStartingAt.Location = new Point(80, 9);
             txtStartingAt.Width = 200;
-            txtStartingAt.KeyDown += new KeyEventHandler(txtStartingAt_KeyDown);
             Button btnSearch = new Button();
             btnSearch.Name = "btnSearch";
             btnSearch.Text = "Search";
@@ -84,7 +80,6 @@ namespace Ice.Lib.Searches
             grdResults.Columns.Add(keyColumn, keyColumn);
             grdResults.Columns.Add(descColumn, descColumn);
             grdResults.Columns[descColumn].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
-            grdResults.CellDoubleClick += new DataGridViewCellEventHandler(grdResults_CellDoubleClick);
 
             Button btnOK = new Button();
             btnOK.Name = "btnOK";
@@ -159,25 +154,6 @@ namespace Ice.Lib.Searches
         private void btnSearch_Click(object sender, EventArgs e)
         {
             Search();
-        }
-
-        private void txtStartingAt_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.Enter)
-            {
-                e.SuppressKeyPress = true;
-                Search();
-            }
-        }
-
-        private void grdResults_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
-        {
-            if (e.RowIndex >= 0)
-            {
-                grdResults.ClearSelection();
-                grdResults.Rows[e.RowIndex].Selected = true;
-                DialogResult = DialogResult.OK;
-            }
         }
     }
 }
