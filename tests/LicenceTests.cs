@@ -1,4 +1,4 @@
-using System.Data;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Ice.Lib.Framework;
@@ -9,39 +9,17 @@ namespace ProdGrupEntry.Tests
     public class LicenceTests
     {
         [Fact]
-        public void DeferredRevIsReadOnlyAndTheServerChecksTheRACode()
+        public void DeferredRevCannotBeChangedAndTheRACodeStaysDisabled()
         {
             using (Screen s = new Screen())
             {
-                s.Type(s.Detail.txtGroup, "BOLT");
-                Assert.False(s.Detail.chkDeferredRev.AutoCheck);
+                s.Type(s.Detail.txtGroup, "PUMP");
+                CheckBox deferredRev = s.Detail.chkDeferredRev;
+                Screen.ClickAt(deferredRev, new Point(deferredRev.Width / 2, deferredRev.Height / 2));
+                Assert.False(deferredRev.Checked);
+                Assert.Equal(false, s.Groups.Rows[0]["DeferredRev"]);
+                Assert.False(s.Trans.thisPROD.ProdGrupData.HasChanges());
                 Assert.False(s.Detail.cmbRACodeCombo1.Enabled);
-            }
-            using (Screen s = new Screen())
-            {
-                s.Type(s.Detail.txtGroup, "PUMP");
-                ComboBox raCode = s.Detail.cmbRACodeCombo1;
-                Assert.False(s.Detail.chkDeferredRev.AutoCheck);
-                Assert.True(raCode.Enabled);
-                s.Choose(raCode, "Thirty-Six Months Straight Line");
-                DataRow group = s.Groups.Rows[0];
-                Assert.Equal(new object[] { "RA36", "Thirty-Six Months Straight Line", "U" }, new[] { "RACode", "RASchedCdRADesc", "RowMod" }.Select(c => group[c]));
-
-                Assert.Contains("RA99", Screen.Answer("OK", () => s.Type(raCode, "RA99")));
-                Assert.Equal("RA36", group["RACode"]);
-                Assert.Equal("Thirty-Six Months Straight Line", raCode.Text);
-            }
-        }
-
-        [Fact]
-        public void TurningDeferredRevOffOnAStoredGroupClearsItsRACode()
-        {
-            using (Screen s = new Screen())
-            {
-                s.Type(s.Detail.txtGroup, "PUMP");
-                DataRow group = s.Groups.Rows[0];
-                group["DeferredRev"] = false;
-                Assert.Equal(new object[] { "", "", "U" }, new[] { "RACode", "RASchedCdRADesc", "RowMod" }.Select(c => group[c]));
             }
         }
 

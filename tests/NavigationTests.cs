@@ -14,27 +14,32 @@ namespace ProdGrupEntry.Tests
         }
 
         [Fact]
-        public void SearchLoadsThePickedGroupsAndTheNavigationComboMovesAmongThem()
+        public void SearchReplacesTheLoadedGroupsAndTheListAndNavigationComboMoveAmongThem()
         {
             using (Screen s = new Screen())
             {
-                Assert.NotNull(Screen.Answer("Cancel", () => s.Click("PrimarySearchTool")));
-                Assert.Empty(Codes(s.Groups));
-
+                s.Type(s.Detail.txtGroup, "BOLT");
+                s.Sheet("groupDock1", "List");
                 s.Search("PUMP", "SVC");
                 Assert.Equal(new[] { "PUMP", "SVC" }, Codes(s.Groups));
                 Assert.False(s.Trans.thisPROD.ProdGrupData.HasChanges());
                 Assert.Equal("PUMP", s.Detail.txtGroup.Text);
+                Assert.Equal(new[] { "Pumps", "Service Parts" }, s.Find<TreeView>("epiTreeViewPanel1", "").Nodes.Cast<TreeNode>().Select(n => n.Text));
+                Assert.NotNull(Screen.Answer("Cancel", () => s.Click("PrimarySearchTool")));
+                Assert.Equal(new[] { "PUMP", "SVC" }, Codes(s.Groups));
 
+                Screen.ClickRow(s.Find<EpiUltraGrid>("ugdProdGrup"), 1);
+                Assert.Equal("SVC", s.Detail.txtGroup.Text);
+                ComboBox navigation = s.Find<ComboBox>("navControl");
+                Assert.Equal(new[] { "Pumps", "Service Parts" }, navigation.Items.Cast<string>());
+                navigation.SelectedIndex = 0;
+                Screen.Pump();
+                Assert.Equal("PUMP", s.Detail.txtGroup.Text);
+
+                s.Sheet("groupDock1", "Detail");
                 Screen.Answer("OK", () => s.Detail.btnProdGrup.PerformClick(),
                     dialog => Screen.Find<DataGridView>(dialog, "grdResults").Rows[0].Selected = true);
-                Assert.Equal(new[] { "PUMP", "SVC", "BOLT" }, Codes(s.Groups));
-
-                ComboBox navigation = s.Find<ComboBox>("navControl");
-                Assert.Equal(new[] { "Pumps", "Service Parts", "Bolts and Fasteners" }, navigation.Items.Cast<string>());
-                navigation.SelectedIndex = 2;
-                Screen.Pump();
-                Assert.Equal("BOLT", s.Detail.txtGroup.Text);
+                Assert.Equal(new[] { "BOLT" }, Codes(s.Groups));
             }
         }
 
@@ -56,7 +61,7 @@ namespace ProdGrupEntry.Tests
 
                 s.Sheet("groupDock1", "List");
                 EpiUltraGrid list = s.Find<EpiUltraGrid>("ugdProdGrup");
-                Assert.NotNull(Screen.Answer("Yes", () => Screen.Key(list, Keys.Delete)));
+                Assert.NotNull(Screen.Answer("Yes", () => Screen.Key(list, "Delete")));
                 Assert.Empty(Codes(s.Groups));
                 Assert.Empty(s.Store().Tables["ProdGrup"].Select("ProdCode = 'PUMP'"));
 
@@ -82,9 +87,10 @@ namespace ProdGrupEntry.Tests
                 Assert.Equal("Bolts and Fasteners", description.Text);
                 Assert.False(s.Trans.thisPROD.ProdGrupData.HasChanges());
 
-                s.Click("NewTool");
                 s.Sheet("groupDock1", "List");
-                Assert.NotNull(Screen.Answer("Yes", () => Screen.Key(s.Find<EpiUltraGrid>("ugdProdGrup"), Keys.Escape)));
+                Screen.Key(s.Find<EpiUltraGrid>("ugdProdGrup"), "Insert");
+                Screen.Press("g", "Escape");
+                Assert.NotNull(Screen.Answer("Yes", () => Screen.Press("Escape")));
                 Assert.Equal(new[] { "BOLT" }, Codes(s.Groups));
             }
         }

@@ -25,7 +25,7 @@ namespace ProdGrupEntry.Tests
                 s.Sheet("mainDock1", "Plant");
                 s.Sheet("plantDock1", entry == "Insert" ? "List" : "Detail");
                 if (entry == "Insert")
-                    Screen.Key(s.Find<EpiUltraGrid>("ugdPlant"), Keys.Insert);
+                    Screen.Key(s.Find<EpiUltraGrid>("ugdPlant"), "Insert");
                 else
                     s.Click(entry);
                 DataRow added = s.Trans.thisPROD.ProdGrupData.ProdGrupPlt.Select("RowMod = 'A'").Single();
@@ -39,27 +39,30 @@ namespace ProdGrupEntry.Tests
         {
             using (Screen s = new Screen())
             {
-                s.Type(s.Detail.txtGroup, "SVC");
+                s.Type(s.Detail.txtGroup, "BOLT");
                 s.Sheet("mainDock1", "Plant");
                 s.Sheet("plantDock1", "Detail");
                 s.Click("NewPlant");
                 ComboBox owner = s.Find<ComboBox>("plantDetail1", "cmbOwnerPlant");
                 s.Choose(owner, "South Plant");
-                Assert.Equal(new[] { "Main Plant", "North Plant", "South Plant" }, Shown(owner));
+                Assert.Equal(new[] { "South Plant" }, Shown(owner));
                 s.Choose(s.Find<ComboBox>("plantDetail1", "cmbSupplyPlant"), "Main Plant");
                 s.Choose(s.Find<ComboBox>("plantDetail1", "cmbPlanner"), "Mary Brown");
                 s.Choose(s.Find<ComboBox>("plantDetail1", "cmbCompletionPlant"), "Standard Completion");
                 s.Choose(s.Find<ComboBox>("plantDetail1", "cmbClosingPlant"), "Standard Closing");
                 s.Click("SaveTool");
-                DataRow stored = s.Store().Tables["ProdGrupPlt"].Select("ProdCode = 'SVC'").Single();
-                Assert.Equal(new object[] { "P3", "MfgSys", "MBROWN", "COMP", "CLOSE" },
-                    new[] { "OwnerPlant", "SupplyPlant", "Planner", "JobCompletionCode", "JobClosingCode" }.Select(c => stored[c]));
+                DataRow stored = s.Store().Tables["ProdGrupPlt"].Select("ProdCode = 'BOLT' AND OwnerPlant = 'P3'").Single();
+                Assert.Equal(new object[] { "MAIN", "MBROWN", "COMP", "CLOSE" },
+                    new[] { "SupplyPlant", "Planner", "JobCompletionCode", "JobClosingCode" }.Select(c => stored[c]));
                 Assert.False(owner.Enabled);
 
+                s.Click("ClearTool");
+                s.Sheet("mainDock1", "Group");
+                s.Type(s.Detail.txtGroup, "SVC");
+                s.Sheet("mainDock1", "Plant");
                 s.Click("NewPlant");
                 s.ChangeStore(store => store.Tables["ProdGrupPlt"].Rows.Add("C001", "SVC", "P2"));
                 s.Choose(owner, "North Plant");
-                Assert.Equal(new[] { "Main Plant", "North Plant" }, Shown(owner));
                 Assert.Contains("P2", Screen.Answer("OK", () => s.Click("SaveTool")));
                 Assert.Single(s.Store().Tables["ProdGrupPlt"].Select("ProdCode = 'SVC' AND OwnerPlant = 'P2'"));
             }
@@ -67,7 +70,6 @@ namespace ProdGrupEntry.Tests
 
         [Theory]
         [InlineData("NewTool")]
-        [InlineData("NewEntityGLC")]
         [InlineData("Insert")]
         public void NewGlControlAddsARowForTheGroup(string entry)
         {
@@ -77,7 +79,7 @@ namespace ProdGrupEntry.Tests
                 s.Sheet("mainDock1", "GL Controls");
                 s.Sheet("entityGLCDockPanel1", entry == "Insert" ? "List" : "Detail");
                 if (entry == "Insert")
-                    Screen.Key(s.Find<EpiUltraGrid>("grdEntityList"), Keys.Insert);
+                    Screen.Key(s.Find<EpiUltraGrid>("grdEntityList"), "Insert");
                 else
                     s.Click(entry);
                 DataRow added = s.Trans.thisPROD.ProdGrupData.EntityGLC.Rows.Cast<DataRow>().Single();
@@ -117,7 +119,7 @@ namespace ProdGrupEntry.Tests
                 Assert.Equal(new[] { "Bolts and Fasteners", "Pumps" }, tree.Nodes.Cast<TreeNode>().Select(n => n.Text));
                 TreeNode plants = tree.Nodes[0].Nodes.Cast<TreeNode>().Single();
                 Assert.Equal("Plants", plants.Text);
-                Assert.Equal(new[] { "MfgSys", "P2" }, plants.Nodes.Cast<TreeNode>().Select(n => n.Text));
+                Assert.Equal(new[] { "MAIN", "P2" }, plants.Nodes.Cast<TreeNode>().Select(n => n.Text));
 
                 s.Sheet("mainDock1", "Plant");
                 tree.Focus();

@@ -1,3 +1,4 @@
+using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
@@ -26,7 +27,7 @@ namespace ProdGrupEntry.Tests
                 {
                     s.Sheet("groupDock1", "List");
                     if (entry == "Insert")
-                        Screen.Key(list, Keys.Insert);
+                        Screen.Key(list, "Insert");
                     else
                         s.Click(entry);
                     Assert.Equal("ProdCode", list.CurrentCell.OwningColumn.Name);
@@ -61,7 +62,7 @@ namespace ProdGrupEntry.Tests
                 s.Click("SaveTool");
 
                 DataRow stored = s.Store().Tables["ProdGrup"].Select("ProdCode = 'GEAR'").Single();
-                Assert.Equal(new object[] { "Gears", "MfgSys", "KLEE", "W1Y", "RED", "WEST", "RC1", "COMP", "SCRAP" },
+                Assert.Equal(new object[] { "Gears", "MAIN", "KLEE", "W1Y", "RED", "WEST", "RC1", "COMP", "SCRAP" },
                     new[] { "Description", "Plant", "PersonID", "WarrantyCode", "TaxCatID", "TerritoryID", "RoughCutCode", "JobCompletionCode", "JobClosingCode" }.Select(c => stored[c]));
                 DataRow shown = s.Groups.Rows[0];
                 Assert.Equal("", shown["RowMod"]);
@@ -124,23 +125,50 @@ namespace ProdGrupEntry.Tests
                 s.Type(description, "Bolts changed");
                 s.Sheet("groupDock1", "List");
                 EpiUltraGrid list = s.Find<EpiUltraGrid>("ugdProdGrup");
-                list.Focus();
-                Assert.NotNull(Screen.Answer("Cancel", () => list.CurrentCell = list.Rows[1].Cells[0]));
+                Assert.NotNull(Screen.Answer("Cancel", () => Screen.ClickRow(list, 1)));
                 Assert.Equal(0, s.Trans.ProdGrupView.Row);
                 Assert.Equal("Bolts changed", s.Groups.Rows[0]["Description"]);
 
-                list.Focus();
-                Assert.NotNull(Screen.Answer("No", () => list.CurrentCell = list.Rows[1].Cells[0]));
+                Assert.NotNull(Screen.Answer("No", () => Screen.ClickRow(list, 1)));
                 Assert.Equal(1, s.Trans.ProdGrupView.Row);
                 Assert.Equal("Bolts and Fasteners", s.Groups.Rows[0]["Description"]);
 
                 s.Sheet("groupDock1", "Detail");
                 s.Type(description, "Pumps changed");
                 s.Sheet("mainDock1", "Plant");
-                Control plants = s.Find<Control>("plantList1", "ugdPlant");
-                Assert.NotNull(Screen.Answer("Yes", () => plants.Focus()));
+                Assert.NotNull(Screen.Answer("Yes", () => Screen.ClickInto(s.Find<EpiUltraGrid>("plantList1", "ugdPlant"))));
                 Assert.Equal("Pumps changed", s.Store().Tables["ProdGrup"].Select("ProdCode = 'PUMP'").Single()["Description"]);
                 Assert.False(s.Trans.thisPROD.ProdGrupData.HasChanges());
+            }
+        }
+
+        [Fact]
+        public void ARefusedSaveKeepsTheRecordWhenMovingAwayAddingOrClosing()
+        {
+            using (Screen s = new Screen())
+            {
+                s.Type(s.Detail.txtGroup, "BOLT");
+                s.Click("NewTool");
+                s.Type(s.Find<TextBox>("detailPanel1", "txtDesc"), "Nameless");
+                Action<Action> refused = action =>
+                {
+                    string[] seen = Screen.Answer(new[] { "Yes", "OK" }, action);
+                    Assert.Equal(2, seen.Length);
+                    Assert.Contains("required", seen[1]);
+                };
+                s.Sheet("groupDock1", "List");
+                refused(() => Screen.ClickRow(s.Find<EpiUltraGrid>("ugdProdGrup"), 0));
+                Assert.Equal(1, s.Trans.ProdGrupView.Row);
+
+                s.Sheet("mainDock1", "Plant");
+                refused(() => Screen.ClickInto(s.Find<EpiUltraGrid>("ugdPlant")));
+                Assert.Same(s.Trans.ProdGrupView, s.Trans.LastView);
+                refused(() => s.Click("NewTool"));
+                Assert.Empty(s.Trans.PlantView);
+                refused(() => s.Form.Close());
+                Assert.True(s.Form.Visible);
+                Assert.Equal(new object[] { "A", "Nameless" }, new[] { "RowMod", "Description" }.Select(c => s.Groups.Rows[1][c]));
+                Assert.False(System.IO.File.Exists(s.StoreFile));
             }
         }
 

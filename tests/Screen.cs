@@ -1,9 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Diagnostics;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Erp.UI.App.ProdGrupEntry;
 using Xunit;
@@ -21,6 +24,11 @@ namespace ProdGrupEntry.Tests
         public readonly string StoreFile;
         public readonly Ice.Lib.App.Launch Launch = new Ice.Lib.App.Launch();
         public readonly Form Form;
+
+        static Screen()
+        {
+            Application.AddMessageFilter(new KeyPreprocessing());
+        }
 
         public Screen(string storeFile = null)
         {
@@ -160,11 +168,48 @@ namespace ProdGrupEntry.Tests
             Pump();
         }
 
-        public static void Key(Control control, Keys key)
+        /// <summary>Clicks into a list below its rows, then presses the key (an xdotool key name).</summary>
+        public static void Key(DataGridView list, string key)
         {
-            control.Focus();
-            Invoke(control, "OnKeyDown", new KeyEventArgs(key));
-            Pump();
+            ClickInto(list);
+            Press(key);
+        }
+
+        /// <summary>Clicks into a list below its rows with the mouse.</summary>
+        public static void ClickInto(DataGridView list)
+        {
+            ClickAt(list, new Point(list.Width / 2, list.Height - 30));
+        }
+
+        /// <summary>Clicks the first cell of a list's row with the mouse.</summary>
+        public static void ClickRow(DataGridView list, int row)
+        {
+            Rectangle cell = list.GetCellDisplayRectangle(0, row, false);
+            ClickAt(list, new Point(cell.X + cell.Width / 2, cell.Y + cell.Height / 2));
+        }
+
+        /// <summary>Clicks that point of the control with the mouse, through the X server as a user's click comes.</summary>
+        public static void ClickAt(Control control, Point point)
+        {
+            Point screen = control.PointToScreen(point);
+            Xdo("mousemove " + screen.X + " " + screen.Y + " click 1");
+        }
+
+        /// <summary>Presses keys on the keyboard (xdotool key names): they go where the focus is.</summary>
+        public static void Press(params string[] keys)
+        {
+            Xdo("key " + string.Join(" ", keys));
+        }
+
+        private static void Xdo(string arguments)
+        {
+            using (Process xdotool = Process.Start(new ProcessStartInfo("xdotool", arguments) { UseShellExecute = false }))
+                xdotool.WaitForExit();
+            for (int i = 0; i < 5; i++)
+            {
+                Thread.Sleep(20);
+                Pump();
+            }
         }
 
         private static void Invoke(Control control, string method, EventArgs args)
@@ -174,35 +219,70 @@ namespace ProdGrupEntry.Tests
         }
 
         /// <summary>
+        /// Gives key messages the preprocessing (command and dialog keys such as Escape) that the
+        /// program's message loop gives them: Mono's DoEvents, which the tests pump with, skips it.
+        /// </summary>
+        private sealed class KeyPreprocessing : IMessageFilter
+        {
+            public bool PreFilterMessage(ref Message m)
+            {
+                Control target = m.Msg >= 0x100 && m.Msg <= 0x106 && m.Msg != 0x103 ? Control.FromHandle(m.HWnd) : null;
+                return target != null && !Application.OpenForms.Cast<Form>().Any(f => f.Modal)
+                    && target.PreProcessControlMessage(ref m) == PreProcessControlState.MessageProcessed;
+            }
+        }
+
+        /// <summary>
         /// Runs the action and clicks the named button of the dialog it shows; returns the dialog's
         /// message (or title), or null when no dialog with that button came up.
         /// </summary>
         public static string Answer(string button, Action action, Action<Form> fill = null)
         {
-            string seen = null;
-            Timer timer = new Timer { Interval = 20 };
+            return Answer(new[] { button }, action, fill)[0];
+        }
+
+        /// <summary>
+        /// Runs the action and clicks the named buttons of the dialogs it shows, one a dialog in turn;
+        /// returns their messages (null for a button no dialog offered). A dialog without the next
+        /// button is closed and its message added, so that the test fails rather than waits.
+        /// </summary>
+        public static string[] Answer(string[] buttons, Action action, Action<Form> fill = null)
+        {
+            List<string> seen = new List<string>(new string[buttons.Length]);
+            int next = 0;
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 20 };
             timer.Tick += delegate
             {
-                foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.DialogResult == DialogResult.None);
+                if (dialog == null)
+                    return;
+                Button target = All(dialog).OfType<Button>().FirstOrDefault(b => next < buttons.Length && b.Text.Replace("&", "") == buttons[next]);
+                FieldInfo text = dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                string message = text != null ? (string)text.GetValue(dialog) : dialog.Text;
+                if (target == null)
                 {
-                    Button target = All(dialog).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == button);
-                    if (target == null)
-                        continue;
-                    timer.Stop();
-                    FieldInfo text = dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                    seen = text != null ? (string)text.GetValue(dialog) : dialog.Text;
-                    if (fill != null)
-                        fill(dialog);
-                    target.PerformClick();
+                    seen.Add(message);
+                    dialog.Close();
                     return;
                 }
+                seen[next] = message;
+                if (fill != null && next == 0)
+                    fill(dialog);
+                next++;
+                target.PerformClick();
             };
             timer.Start();
-            action();
-            Pump();
-            timer.Stop();
-            timer.Dispose();
-            return seen;
+            try
+            {
+                action();
+                Pump();
+            }
+            finally
+            {
+                timer.Stop();
+                timer.Dispose();
+            }
+            return seen.ToArray();
         }
     }
 }

@@ -84,7 +84,7 @@ namespace Erp.Adapters
             morePages = false;
         }
 
-        /// <summary>Shows the search dialog and merges each picked group.</summary>
+        /// <summary>Shows the search dialog; on OK the picked groups replace what is loaded.</summary>
         public DialogResult InvokeSearch(SearchOptions opts)
         {
             using (SearchDialog dialog = new SearchDialog("Product Group Search", "ProdCode", "Description",
@@ -93,6 +93,7 @@ namespace Erp.Adapters
                 DialogResult result = dialog.ShowDialog();
                 if (result == DialogResult.OK)
                 {
+                    ProdGrupData.Clear();
                     foreach (string code in dialog.SelectedKeys)
                     {
                         try
