@@ -133,6 +133,7 @@ namespace Erp.UI.App.ProdGrupEntry
             ultraGridColumn11y.Header.VisiblePosition = 14;
             ultraGridColumn11y.Hidden = true;
             ultraGridColumn16.Header.VisiblePosition = 15;
+            ultraGridColumn16.Hidden = true;
             band0.Columns.AddRange(new object[] {
             ultraGridColumn1,
             ultraGridColumn2,

@@ -199,10 +199,10 @@ namespace Erp.UI.App.ProdGrupEntry
                 catch (System.Exception exc)
                 {
                     ExceptionBox.Show(exc);
+                    retVal = false;
                 }
-                // The add-row notification is sent even when GetNewProdGrup threw, so retVal is
-                // still true.
-                prodGrupView.Notify(new EpiNotifyArgs(this, prodGrupView.dataView.Count - 1, NotifyType.AddRow));
+                if (retVal)
+                    prodGrupView.Notify(new EpiNotifyArgs(this, prodGrupView.dataView.Count - 1, NotifyType.AddRow));
             }
             return retVal;
         }
@@ -233,8 +233,10 @@ namespace Erp.UI.App.ProdGrupEntry
                 catch (System.Exception exc)
                 {
                     ExceptionBox.Show(exc);
+                    retVal = false;
                 }
-                plantView.Notify(new EpiNotifyArgs(this, plantView.dataView.Count - 1, NotifyType.AddRow));
+                if (retVal)
+                    plantView.Notify(new EpiNotifyArgs(this, plantView.dataView.Count - 1, NotifyType.AddRow));
             }
             return retVal;
         }
@@ -269,8 +271,10 @@ namespace Erp.UI.App.ProdGrupEntry
             catch(System.Exception exc)
             {
                 ExceptionBox.Show(exc);
+                retVal = false;
             }
-            entityGLCView.Notify( new EpiNotifyArgs( this, entityGLCView.dataView.Count - 1, NotifyType.AddRow ) );
+            if (retVal)
+                entityGLCView.Notify( new EpiNotifyArgs( this, entityGLCView.dataView.Count - 1, NotifyType.AddRow ) );
             PopStatus();
             return retVal;
         }
