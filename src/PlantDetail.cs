@@ -110,7 +110,7 @@ namespace Erp.UI.App.ProdGrupEntry
 			((System.ComponentModel.ISupportInitialize)(this.cmbClosingPlant)).BeginInit();
 			this.SuspendLayout();
 			// 
-			// appearance2
+			// lblSupply
 			// 
 			resources.ApplyResources(appearance2, "appearance2");
 			resources.ApplyResources(appearance2.FontData, "appearance2.FontData");

@@ -74,8 +74,8 @@ namespace Erp.UI.App.ProdGrupEntry
             Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn14 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("PlannerName");
             Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn4 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("ProdCodeDescription");
             Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn11 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("SupplyPlantName");
-            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn11x = new Infragistics.Win.UltraWinGrid.UltraGridColumn("RowIdent");
-            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn11y = new Infragistics.Win.UltraWinGrid.UltraGridColumn("RowMod");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn12 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("RowIdent");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn15 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("RowMod");
             Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn16 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("DBRowIdent");
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(PlantList));
             Infragistics.Win.UltraWinGrid.UltraGridBand band1 = new UltraGridBand("", -1);
@@ -128,10 +128,10 @@ namespace Erp.UI.App.ProdGrupEntry
             ultraGridColumn4.Header.VisiblePosition = 11;
             ultraGridColumn11.Header.VisiblePosition = 12;
             ultraGridColumn11.Hidden = true;
-            ultraGridColumn11x.Header.VisiblePosition = 13;
-            ultraGridColumn11x.Hidden = true;
-            ultraGridColumn11y.Header.VisiblePosition = 14;
-            ultraGridColumn11y.Hidden = true;
+            ultraGridColumn12.Header.VisiblePosition = 13;
+            ultraGridColumn12.Hidden = true;
+            ultraGridColumn15.Header.VisiblePosition = 14;
+            ultraGridColumn15.Hidden = true;
             ultraGridColumn16.Header.VisiblePosition = 15;
             ultraGridColumn16.Hidden = true;
             band0.Columns.AddRange(new object[] {
@@ -148,8 +148,8 @@ namespace Erp.UI.App.ProdGrupEntry
             ultraGridColumn14,
             ultraGridColumn4,
             ultraGridColumn11,
-            ultraGridColumn11x,
-            ultraGridColumn11y,
+            ultraGridColumn12,
+            ultraGridColumn15,
             ultraGridColumn16});
             this.ugdPlant.DisplayLayout.BandsSerializer.Add(band0);
             this.ugdPlant.DisplayLayout.Override.HeaderClickAction =
