@@ -72,7 +72,7 @@ namespace Erp.UI.App.ProdGrupEntry
 
             // The GL control panels are bound to the transaction's entity GL view under the
             // "ProdGrup" owner table.
-            mainDock1.entityGLCDockPanel1.InitEntityGLCPanels(trans.entityGLCView, "ProdGrup", (EpiTransaction)trans);
+            mainDock1.entityGLCDockPanel1.InitEntityGLCPanels(trans.entityGLCView, "ProdGrup", trans);
             // The key must match the status panel added in InitializeComponent; a different key
             // leaves the transaction without a status panel.
             trans.StatusPanel = baseStatusBar.Panels["sbpStatus"];
@@ -1014,7 +1014,7 @@ namespace Erp.UI.App.ProdGrupEntry
             if (sender is EpiTextBox)
             {
                 Ice.Lib.Framework.EpiTextBox tb = (Ice.Lib.Framework.EpiTextBox)sender;
-                e.Cancel = (trans.ValidateKeyField(tb)) ? false : true;
+                e.Cancel = !trans.ValidateKeyField(tb);
             }
         }
 
@@ -1072,8 +1072,8 @@ namespace Erp.UI.App.ProdGrupEntry
         // it.
         if (trans.Undo())
         {
-            ((System.Data.DataSet)trans.thisPROD.ProdGrupData).Clear();
-            ((System.Data.DataSet)trans.thisPROD.ProdGrupList).Clear();
+            trans.thisPROD.ProdGrupData.Clear();
+            trans.thisPROD.ProdGrupList.Clear();
             mainDock1.groupDock1.detailPanel1.txtGroup.Text = "";
             // Runs after both datasets and the key box are emptied, so bound views refresh against
             // empty data.

@@ -12,7 +12,7 @@ namespace Ice.Lib.App {
             // receives this launch object as its owner.
             lTrans = new Erp.UI.App.ProdGrupEntry.ProdGrupTransaction(this);
             // The form is bound to the transaction passed in, so both share one data context.
-            lForm = new Erp.UI.App.ProdGrupEntry.ProdGrupForm(((Ice.Lib.Framework.IEpiTransaction)(lTrans)));
+            lForm = new Erp.UI.App.ProdGrupEntry.ProdGrupForm(lTrans);
         }
     }
 }
